@@ -27,7 +27,7 @@ public class Kodlar : MonoBehaviour
     {
         int cevap;
         // Text that is not a whole number fails TryParse and is marked wrong rather than throwing.
-        if (int.TryParse(sonuc.text, out cevap) && cevap == islemSonucu)
+        if (int.TryParse(sonucInput.text, out cevap) && cevap == islemSonucu)
         {
             TrueFalse.text = "Doğru";
         }
