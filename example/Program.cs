@@ -3,8 +3,7 @@ using System;
 using System.Reflection;
 using UnityEngine.UI;
 
-Kodlar kodlar = new Kodlar { ilksayi = new Text(), islem = new Text(), ikinciSayi = new Text(), sonuc = new Text(), TrueFalse = new Text(), sonucInput = new InputField() };
-typeof(Kodlar).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kodlar, null);
+Kodlar kodlar = Sahne.Kur();
 while (true)
 {
     Console.Write(kodlar.ilksayi.text + " " + kodlar.islem.text + " " + kodlar.ikinciSayi.text + " = ");
@@ -14,4 +13,15 @@ while (true)
     kodlar.cevapkontrol();
     Console.WriteLine(kodlar.TrueFalse.text);
     kodlar.yenisoru();
+}
+
+public static class Sahne
+{
+    // Hands the script its fields as the scene does, then calls Start as the engine does.
+    public static Kodlar Kur()
+    {
+        Kodlar kodlar = new Kodlar { ilksayi = new Text(), islem = new Text(), ikinciSayi = new Text(), sonuc = new Text(), TrueFalse = new Text(), sonucInput = new InputField() };
+        typeof(Kodlar).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kodlar, null);
+        return kodlar;
+    }
 }

@@ -1,18 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
-using UnityEngine.UI;
 using Xunit;
 
 public class KodlarTests
 {
-    static Kodlar YeniKodlar()
-    {
-        Kodlar kodlar = new Kodlar { ilksayi = new Text(), islem = new Text(), ikinciSayi = new Text(), sonuc = new Text(), TrueFalse = new Text(), sonucInput = new InputField() };
-        typeof(Kodlar).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(kodlar, null);
-        return kodlar;
-    }
-
     static int DogruCevap(Kodlar kodlar)
     {
         int a = int.Parse(kodlar.ilksayi.text), b = int.Parse(kodlar.ikinciSayi.text);
@@ -29,7 +20,7 @@ public class KodlarTests
     [Fact]
     public void YeniSorununDogruCevabiDogru()
     {
-        Kodlar kodlar = YeniKodlar();
+        Kodlar kodlar = Sahne.Kur();
         HashSet<string> islemler = new HashSet<string>();
         for (int i = 0; i < 5000; i++)
         {
@@ -47,7 +38,7 @@ public class KodlarTests
     [Fact]
     public void YanlisBosVeSozcukCevapYanlis()
     {
-        Kodlar kodlar = YeniKodlar();
+        Kodlar kodlar = Sahne.Kur();
         foreach (string cevap in new[] { (DogruCevap(kodlar) + 1).ToString(), "", "on" })
         {
             kodlar.sonucInput.text = cevap;
